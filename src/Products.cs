@@ -11,18 +11,12 @@
 
 namespace testlinq
 {
-    #region
-    
-    #region Contexts
-    
     using System;
     using System.ComponentModel;
     using System.Data.Objects;
     using System.Data.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    
-    #endregion
     
     #region Entities
     
@@ -1074,8 +1068,6 @@ namespace testlinq
         }
         #endregion
     }
-    
-    #endregion
     
     #endregion
     
