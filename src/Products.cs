@@ -167,7 +167,7 @@ namespace testlinq
         public static Products CreateProducts(global::System.Int64 productID, global::System.String productName, global::System.Boolean discontinued)
         {
             // The factory sets only the non-nullable properties. ProductName must not be null, or
-            // the constructor's setter throws before the product is returned.
+            // its setter throws before the product is returned.
             Products products = new Products();
             // The key is set on the new, detached object, so the equality guard in the setter lets
             // any ID through. An ID of 0 is also accepted and simply raises no notification.
@@ -401,8 +401,8 @@ namespace testlinq
             get
             {
                 // Reading Categories goes through the relationship manager on every call, with no
-                // cached field. On a detached entity, or one whose reference was never loaded, it
-                // returns null, even when the database row has a category.
+                // cached field. Until the reference is loaded or assigned, it returns null, even
+                // when the database row has a category.
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Categories>("northwindEFModel.FK_Products_CategoryID_CategoryID", "Categories").Value;
             }
             // Assigning null removes the product's link to its category. Assigning another entity
@@ -477,7 +477,7 @@ namespace testlinq
             get
             {
                 // This reads the same association that Suppliers.Products holds from the other
-                // side. Changing one end updates the other once both entities share a context.
+                // side. Changing one end updates the other, inside a context or outside one.
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Suppliers>("northwindEFModel.FK_Products_SupplierID_SupplierID", "Suppliers").Value;
             }
             // Assigning null detaches the product from its supplier, so the supplier's Products
